@@ -595,8 +595,9 @@ namespace Flash_Folder
             Setting setting = new Setting(this);
             setting.ShowDialog();
             // The settings dialog is modal, so TopMost is read again after it closes to pick up
-            // any change made there. The Always visible check mark is not refreshed here.
+            // any change made there, and the Always visible check mark follows it.
             this.TopMost = (bool)Flash_Folder.Properties.Settings.Default["TopMost"];
+            alwaysVisibleToolStripMenuItem.Checked = this.TopMost;
         }
 
         /// <summary>
