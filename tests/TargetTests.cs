@@ -93,5 +93,191 @@ namespace Flash_Folder.Tests
             AssertAllAnswered();
             Assert.Equal(new[] { (string)Translation.Default["MsgboxItemNotOpenEnglish"] }, Messages);
         }
+    
+        [Fact]
+        public void TransparencyLevelsSetCheckAndSaveTheOpacity()
+        {
+            Start();
+            var levels = new[] { ("lowTransparency", 0.5), ("mediumTransparency", 0.3), ("highTransparency", 0.1), ("transparencyDeactivated", 1.0) };
+
+            foreach (var (name, opacity) in levels)
+            {
+                Item(name).PerformClick();
+
+                Assert.Equal(opacity, Target.Opacity, 2);
+                Assert.Equal(new[] { name }, levels.Select(l => Item(l.Item1)).Where(i => i.Checked).Select(i => i.Name));
+                Assert.Equal(opacity, Reloaded<double>("Opacity"), 2);
+            }
+        }
+
+        [Fact]
+        public void HoveringATransparencyLevelPreviewsItAndLeavingRestoresTheSavedOne()
+        {
+            Start();
+            Item("mediumTransparency").PerformClick();
+
+            Call(Item("highTransparency"), "OnMouseEnter", System.EventArgs.Empty);
+            Assert.Equal(0.1, Target.Opacity, 2);
+            Call(Item("highTransparency"), "OnMouseLeave", System.EventArgs.Empty);
+
+            Assert.Equal(0.3, Target.Opacity, 2);
+            Assert.Equal(0.3, Reloaded<double>("Opacity"), 2);
+        }
+
+        [Fact]
+        public void ColoursSetCheckAndSaveTheTargetColour()
+        {
+            Start();
+            var colours = new[] { ("yellow", 255, 242, 0), ("orange", 255, 165, 0), ("lime", 0, 255, 0), ("cyan", 0, 255, 255), ("blue", 0, 0, 255),
+                ("violet", 138, 43, 226), ("red", 255, 0, 0), ("pink", 255, 20, 147), ("gray", 169, 169, 169) };
+
+            for (int id = colours.Length - 1; id >= 0; id--)
+            {
+                var (name, r, g, b) = colours[id];
+                Item(name + "ToolStripMenuItem").PerformClick();
+
+                Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), Target.BackColor.ToArgb());
+                Assert.Equal(new[] { name + "ToolStripMenuItem" }, Item("colorThemeToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked).Select(i => i.Name));
+                Assert.Equal(id, Reloaded<int>("ColorId"));
+                Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), Reloaded<Color>("TargetColor").ToArgb());
+            }
+        }
+
+        [Fact]
+        public void HoveringAColourPreviewsItAndLeavingRestoresTheSavedOne()
+        {
+            Start();
+            Item("blueToolStripMenuItem").PerformClick();
+
+            Call(Item("pinkToolStripMenuItem"), "OnMouseEnter", System.EventArgs.Empty);
+            Assert.Equal(Color.FromArgb(255, 20, 147).ToArgb(), Target.BackColor.ToArgb());
+            Call(Item("pinkToolStripMenuItem"), "OnMouseLeave", System.EventArgs.Empty);
+
+            Assert.Equal(Color.FromArgb(0, 0, 255).ToArgb(), Target.BackColor.ToArgb());
+            Assert.Equal(4, Reloaded<int>("ColorId"));
+        }
+
+        [Fact]
+        public void AlwaysVisibleTogglesTopMostAndSavesIt()
+        {
+            Start();
+
+            Item("alwaysVisibleToolStripMenuItem").PerformClick();
+            Assert.False(Target.TopMost);
+            Assert.False(Item("alwaysVisibleToolStripMenuItem").Checked);
+            Assert.False(Reloaded<bool>("TopMost"));
+
+            Item("alwaysVisibleToolStripMenuItem").PerformClick();
+            Assert.True(Target.TopMost);
+            Assert.True(Item("alwaysVisibleToolStripMenuItem").Checked);
+            Assert.True(Reloaded<bool>("TopMost"));
+        }
+
+        [Fact]
+        public void AfterMoreOptionsTheAlwaysVisibleMarkFollowsTopMost()
+        {
+            Start();
+            OnDialog(setting =>
+            {
+                Find<CheckBox>(setting, "chkAlwaysVisible").Checked = false;
+                Find<Button>(setting, "btnClose").PerformClick();
+            });
+
+            Item("optionsToolStripMenuItem").PerformClick();
+            AssertAllAnswered();
+            Assert.False(Target.TopMost);
+            Assert.False(Item("alwaysVisibleToolStripMenuItem").Checked);
+
+            Item("alwaysVisibleToolStripMenuItem").PerformClick();
+            Assert.True(Target.TopMost);
+            Assert.True(Item("alwaysVisibleToolStripMenuItem").Checked);
+        }
+
+        [Fact]
+        public void MinimizeHidesTheTargetAndATrayLeftClickShowsAndHidesIt()
+        {
+            Start();
+            var left = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+
+            Item("minimizeToolStripMenuItem").PerformClick();
+            Assert.False(Target.Visible);
+            Call(Target, "TaskIcon_MouseClick", Target, left);
+            Assert.True(Target.Visible);
+            Call(Target, "TaskIcon_MouseClick", Target, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+            Assert.True(Target.Visible);
+            Call(Target, "TaskIcon_MouseClick", Target, left);
+            Assert.False(Target.Visible);
+        }
+
+        [Fact]
+        public void HideAtStartupStartsTheTargetHidden()
+        {
+            Settings.Default["HideAtStartup"] = true;
+
+            Start();
+
+            Assert.True(WaitFor(() => !Target.Visible));
+        }
+
+        [Fact]
+        public void DraggingWithTheLeftButtonMovesTheTargetAndClosingSavesThePosition()
+        {
+            Start();
+            Control picture = Target.Controls["PictTarget"];
+            Point start = Target.Location;
+
+            Call(picture, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0));
+            Call(picture, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 15, 30, 0));
+            Assert.Equal(new Point(start.X + 5, start.Y + 20), Target.Location);
+            Call(picture, "OnMouseMove", new MouseEventArgs(MouseButtons.Right, 0, 40, 40, 0));
+            Assert.Equal(new Point(start.X + 5, start.Y + 20), Target.Location);
+
+            Target.Close();
+
+            Assert.Equal(start.X + 5, Reloaded<int>("X"));
+            Assert.Equal(start.Y + 20, Reloaded<int>("Y"));
+        }
+
+        [Fact]
+        public void HelpWritesTheTextOfTheLanguageIntoTheHelpFolder()
+        {
+            Start();
+
+            Assert.NotNull(Record.Exception(() => Item("helpToolStripMenuItem").PerformClick()));
+            Settings.Default.Locale = "ES";
+            Assert.NotNull(Record.Exception(() => Item("helpToolStripMenuItem").PerformClick()));
+
+            Assert.StartsWith("\nQuickGo Help\n-------------\n", File.ReadAllText(Path.Combine(DataDir, "Help", "Help.txt")));
+            Assert.StartsWith("\nAyuda de QuickGo\n-----------------\n", File.ReadAllText(Path.Combine(DataDir, "Help", "Ayuda.txt")));
+        }
+
+        [Fact]
+        public void HelpKeepsAnExistingHelpFile()
+        {
+            Directory.CreateDirectory(Path.Combine(DataDir, "Help"));
+            File.WriteAllText(Path.Combine(DataDir, "Help", "Help.txt"), "edited");
+            Start();
+
+            Record.Exception(() => Item("helpToolStripMenuItem").PerformClick());
+
+            Assert.Equal("edited", File.ReadAllText(Path.Combine(DataDir, "Help", "Help.txt")));
+        }
+
+        [Fact]
+        public void AboutShowsTheNameVersionAndCopyright()
+        {
+            Start();
+            string[] shown = null;
+            OnDialog(about =>
+            {
+                shown = All(about).OfType<Label>().Select(l => l.Text).ToArray();
+                Press(about, "OK");
+            });
+
+            Item("AboutApp").PerformClick();
+
+            AssertAllAnswered();
+            Assert.Equal(new[] { "QuickGo", "Version 1.0.0", "Copyright \u00A9 2022 Sample Works" }, shown);
+        }
     }
 }
