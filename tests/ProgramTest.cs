@@ -26,7 +26,7 @@ namespace Flash_Folder.Tests
         protected DragDropForm Target;
         protected readonly List<string> Messages = new List<string>();
         readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        readonly HashSet<Form> answered = new HashSet<Form>();
+        readonly Dictionary<Form, DateTime> answered = new Dictionary<Form, DateTime>();
         System.Windows.Forms.Timer timer;
         Exception answerError;
 
@@ -52,6 +52,9 @@ namespace Flash_Folder.Tests
         /// <summary>Shows a new target as Program.Main does, so that its Load runs.</summary>
         protected DragDropForm Start()
         {
+            timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += AnswerOpenWindow;
+            timer.Start();
             Target = new DragDropForm();
             Target.Show();
             Application.DoEvents();
@@ -102,22 +105,34 @@ namespace Flash_Folder.Tests
         /// Queues what the test does with the next modal window the program shows; the action
         /// must close it. A timer finds the window from inside the program's modal loop.
         /// </summary>
-        protected void OnDialog(Action<Form> answer)
+        protected void OnDialog(Action<Form> answer) => answers.Enqueue(answer);
+
+        void AnswerOpenWindow(object sender, EventArgs e)
         {
-            answers.Enqueue(answer);
-            if (timer != null)
-                return;
-            timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.ContainsKey(f));
+            if (form != null && answers.Count > 0)
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-                if (form == null || answers.Count == 0)
-                    return;
-                answered.Add(form);
-                try { answers.Dequeue()(form); }
-                catch (Exception ex) { answerError = answerError ?? ex; form.Close(); }
-            };
-            timer.Start();
+                answered[form] = DateTime.Now;
+                Action<Form> answer = answers.Dequeue();
+                // Run outside the tick, so that a window the answer opens is answered in turn.
+                form.BeginInvoke((MethodInvoker)(() =>
+                {
+                    try { answer(form); }
+                    catch (Exception ex) { answerError = answerError ?? ex; form.Close(); }
+                }));
+            }
+            // A window still open ten seconds after its answer, or with none, fails the test
+            // instead of blocking it.
+            foreach (Form stuck in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                if (!answered.ContainsKey(stuck))
+                    answered[stuck] = DateTime.Now;
+                if ((DateTime.Now - answered[stuck]).TotalSeconds > 10)
+                {
+                    answerError = answerError ?? new Exception("Window left open: " + stuck.Text);
+                    stuck.Close();
+                }
+            }
         }
 
         /// <summary>Answers the next message box with one of its buttons and keeps its text.</summary>
