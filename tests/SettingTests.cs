@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Flash_Folder.Properties;
@@ -23,6 +24,24 @@ namespace Flash_Folder.Tests
             });
             Item("optionsToolStripMenuItem").PerformClick();
             AssertAllAnswered();
+        }
+
+        [Fact]
+        public void TheNextStartReadsBackASavedChangeAndTheDefaults()
+        {
+            string local = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+            foreach (string dir in Directory.GetDirectories(local).SelectMany(company => Directory.GetDirectories(company, "QuickGo.Tests_*")))
+                File.Delete(Path.Combine(dir, "user.config"));
+            var running = new Settings();
+            running.ColorId = 6;
+            running.Save();
+
+            var next = new Settings();
+
+            Assert.Equal(6, next.ColorId);
+            Assert.Equal("EN", next.Locale);
+            Assert.True(next.TopMost);
+            Assert.Equal(697, next.ManageW);
         }
 
         [Fact]
@@ -113,6 +132,33 @@ namespace Flash_Folder.Tests
             Assert.Equal(Color.Red.ToArgb(), Target.FoldersMenu.ForeColor.ToArgb());
             Assert.Equal(family, Reloaded<Font>("Font").Name);
             Assert.Equal(Color.Red.ToArgb(), Reloaded<Color>("Color").ToArgb());
+        }
+
+        [Fact]
+        public void WithSpanishTheMenusWindowsAndMessagesAreInSpanish()
+        {
+            Settings.Default.Locale = "ES";
+            SaveItems("/srv/gone.txt");
+            Start();
+            string title = null;
+            OnDialog(setting => { title = setting.Text; setting.Close(); });
+            Answer("OK");
+
+            Item("optionsToolStripMenuItem").PerformClick();
+            Target.FoldersMenu.Items[1].PerformClick();
+            Target.ManageFolders.PerformClick();
+            Form manage = Application.OpenForms["ManageFolders"];
+
+            AssertAllAnswered();
+            Assert.Equal(Spanish("MenuSettings"), title);
+            Assert.Equal(new[] { Spanish("MsgboxItemNotOpen") }, Messages);
+            Assert.Equal(new[] { Spanish("MenuFoldersManage"), "gone.txt" }, Texts(Target.FoldersMenu));
+            Assert.Equal(new[] { Spanish("MenuFoldersManage"), Spanish("MenuMinimize"), Spanish("MenuMoreOptions"), Spanish("MenuExit") },
+                new[] { "manageToolStripMenuItem", "minimizeToolStripMenuItem", "optionsToolStripMenuItem", "exitToolStripMenuItem" }.Select(n => Item(n).Text));
+            Assert.Equal(Spanish("ColorRed"), Item("redToolStripMenuItem").Text);
+            Assert.Equal(Spanish("ManageItemsTitle"), manage.Text);
+            Assert.Equal(Spanish("ButtonRemoveAll"), Find<Button>(manage, "btnRemoveAll").Text);
+            Assert.Equal("Total: 1 elementos", Find<Label>(manage, "labelTotal").Text);
         }
     }
 }
