@@ -73,6 +73,22 @@ namespace Flash_Folder.Tests
         }
 
         [Fact]
+        public void TheButtonsFollowTheListAndTheSelection()
+        {
+            Start();
+            ManageFolders manage = OpenManage();
+            string[] buttons = { "btnOpen", "btnRemove", "btnRemoveAll" };
+            Assert.All(buttons, b => Assert.False(Find<Button>(manage, b).Enabled));
+
+            Drop(List(manage), "/srv/Reports");
+            Assert.True(Find<Button>(manage, "btnRemoveAll").Enabled);
+            Assert.False(Find<Button>(manage, "btnOpen").Enabled);
+            Select(manage, 0);
+
+            Assert.All(buttons, b => Assert.True(Find<Button>(manage, b).Enabled));
+        }
+
+        [Fact]
         public void DroppingOntoTheListAddsTheItems()
         {
             SaveItems("/srv/Reports");

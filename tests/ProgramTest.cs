@@ -32,6 +32,9 @@ namespace Flash_Folder.Tests
 
         protected ProgramTest()
         {
+            // The tests delete and write the items and settings: never the user's own.
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME")), "Point XDG_CONFIG_HOME at a scratch folder");
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("XDG_DATA_HOME")), "Point XDG_DATA_HOME at a scratch folder");
             foreach (SettingsProperty property in Settings.Default.Properties)
                 Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
             Settings.Default.Save();

@@ -82,6 +82,19 @@ namespace Flash_Folder.Tests
         }
 
         [Fact]
+        public void ClickingANameRunsEverySavedItemWithThatName()
+        {
+            string first = Script("same.sh", out string firstRan);
+            string second = Script("same.sh", out string secondRan);
+            SaveItems(first, second);
+            Start();
+
+            Target.FoldersMenu.Items[2].PerformClick();
+
+            Assert.True(WaitFor(() => File.Exists(firstRan) && File.Exists(secondRan)));
+        }
+
+        [Fact]
         public void ClickingAMissingTrayItemShowsTheCouldNotOpenMessage()
         {
             SaveItems("/srv/gone.txt");
