@@ -73,8 +73,18 @@ namespace Flash_Folder.Tests
             Thread.Sleep(700);
         }
 
-        /// <summary>Clicks No on the message box: the right one of its two buttons at the bottom.</summary>
-        static void PressNo()
+        /// <summary>
+        /// Waits for the program's message box and clicks the button standing the given distance
+        /// from its middle: its buttons are centred at its bottom, 92 pixels apart.
+        /// </summary>
+        static void ClickOnTheBox(int fromMiddle)
+        {
+            Dictionary<string, int> box = null;
+            Assert.True(Wait(() => (box = Windows().SingleOrDefault(w => w["WIDTH"] > 150)) != null, 60));
+            Xdotool($"mousemove {box["X"] + box["WIDTH"] / 2 + fromMiddle} {box["Y"] + box["HEIGHT"] - 22} click 1");
+        }
+
+        static List<Dictionary<string, int>> Windows()
         {
             var search = Process.Start(new ProcessStartInfo("sh", "-c \"for w in $(xdotool search --onlyvisible --name '^QuickGo$'); do xdotool getwindowgeometry --shell $w; done\"") { UseShellExecute = false, RedirectStandardOutput = true });
             var windows = new List<Dictionary<string, int>>();
@@ -84,8 +94,8 @@ namespace Flash_Folder.Tests
                     windows.Add(new Dictionary<string, int>());
                 windows.Last()[line.Split('=')[0]] = int.Parse(line.Split('=')[1]);
             }
-            Dictionary<string, int> box = windows.Single(w => w["WIDTH"] > 150);
-            Xdotool($"mousemove {box["X"] + box["WIDTH"] / 2 + 46} {box["Y"] + box["HEIGHT"] - 22} click 1");
+            search.WaitForExit();
+            return windows;
         }
 
         static void ChooseExitOnTheTargetMenu(int x, int y)
@@ -102,9 +112,9 @@ namespace Flash_Folder.Tests
             Process first = Run();
 
             Process second = Run(waitForLoad: false);
-            Thread.Sleep(8000);
+            Thread.Sleep(3000);
             Assert.False(second.HasExited);
-            Xdotool("key Return");
+            ClickOnTheBox(0);
 
             Assert.True(Ends(second));
             Assert.False(first.HasExited);
@@ -121,13 +131,13 @@ namespace Flash_Folder.Tests
             Xdotool("mousemove 140 140 sleep 0.3 mousedown 1 sleep 0.3 mousemove 170 160 sleep 0.3 mousemove 200 180 sleep 0.3 mouseup 1");
 
             ChooseExitOnTheTargetMenu(200, 180);
-            PressNo();
+            ClickOnTheBox(46);
             Thread.Sleep(2000);
             Assert.False(program.HasExited);
             Assert.True(File.Exists(Path.Combine(help, "Help.txt")));
 
             ChooseExitOnTheTargetMenu(200, 180);
-            Xdotool("key Return");
+            ClickOnTheBox(-46);
             Assert.True(Ends(program));
             Assert.Empty(Directory.GetFiles(help));
             Assert.Equal(("160", "140"), (Saved("X"), Saved("Y")));
