@@ -17,7 +17,7 @@ namespace Flash_Folder.Tests
 {
     /// <summary>
     /// Each test starts from the default settings and no QuickGo folder, runs the program's forms
-    /// on its own thread, answers the modal windows they open, and closes what it opened.
+    /// on the test's thread, answers the modal windows they open, and closes what it opened.
     /// </summary>
     public abstract class ProgramTest : IDisposable
     {
