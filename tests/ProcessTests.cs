@@ -53,18 +53,10 @@ namespace Flash_Folder.Tests
             started.Add(process);
             if (waitForLoad)
             {
-                Assert.True(Wait(() => File.Exists(Items), 120));
+                Assert.True(ProgramTest.WaitFor(() => File.Exists(Items), 120));
                 Thread.Sleep(2000);
             }
             return process;
-        }
-
-        static bool Wait(Func<bool> condition, int seconds)
-        {
-            for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < seconds; Thread.Sleep(200))
-                if (condition())
-                    return true;
-            return condition();
         }
 
         static void Xdotool(string arguments)
@@ -80,7 +72,7 @@ namespace Flash_Folder.Tests
         static void ClickOnTheBox(int fromMiddle)
         {
             Dictionary<string, int> box = null;
-            Assert.True(Wait(() => (box = Windows().SingleOrDefault(w => w["WIDTH"] > 150)) != null, 60));
+            Assert.True(ProgramTest.WaitFor(() => (box = Windows().SingleOrDefault(w => w["WIDTH"] > 150)) != null, 60));
             Xdotool($"mousemove {box["X"] + box["WIDTH"] / 2 + fromMiddle} {box["Y"] + box["HEIGHT"] - 22} click 1");
         }
 
@@ -104,7 +96,7 @@ namespace Flash_Folder.Tests
             Xdotool("key Up Return");
         }
 
-        static bool Ends(Process process) => Wait(() => process.HasExited, 150) && process.ExitCode == 0;
+        static bool Ends(Process process) => ProgramTest.WaitFor(() => process.HasExited, 150) && process.ExitCode == 0;
 
         [Fact]
         public void ASecondStartShowsTheRunningMessageAndExits()

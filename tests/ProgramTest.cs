@@ -162,7 +162,7 @@ namespace Flash_Folder.Tests
             return path;
         }
 
-        protected static bool WaitFor(Func<bool> condition, int seconds = 10)
+        internal static bool WaitFor(Func<bool> condition, int seconds = 10)
         {
             for (var clock = Stopwatch.StartNew(); clock.Elapsed.TotalSeconds < seconds; Thread.Sleep(100))
             {
