@@ -122,10 +122,10 @@ namespace Flash_Folder
             // value.
             alwaysVisibleToolStripMenuItem.Checked = this.TopMost;
             Opacity = (double)Properties.Settings.Default["Opacity"];
-            // Matching is by the string form of the opacity. Only values equal to the four set by
-            // the transparency handlers (1, 0.5, 0.3, 0.1) check an item; any other value leaves
-            // all four unchecked.
-            string opacity = this.Opacity.ToString();
+            // Matching is by the invariant string form of the opacity, whatever the culture's
+            // decimal separator. Only values equal to the four set by the transparency handlers
+            // (1, 0.5, 0.3, 0.1) check an item; any other value leaves all four unchecked.
+            string opacity = this.Opacity.ToString(System.Globalization.CultureInfo.InvariantCulture);
             switch (opacity)
             {
                 case "1":
@@ -266,10 +266,12 @@ namespace Flash_Folder
                     {
                         if (!string.IsNullOrWhiteSpace(line))
                         {
-                            // The display name is the text before the first '='. Folder_Click
-                            // later matches clicked items against this same text.
-                            string[] part = line.Split('=');
-                            string name = part[0];
+                            // The name is the path's last segment, which may hold '=' itself, so
+                            // the line is cut at the '=' that follows it; a line in another form
+                            // is cut at its first '='. Folder_Click matches clicked items against
+                            // this same text.
+                            int cut = line.StartsWith(Path.GetFileName(line) + "=", StringComparison.Ordinal) ? Path.GetFileName(line).Length : line.IndexOf('=');
+                            string name = cut < 0 ? line : line.Substring(0, cut);
 
                             // The entry stores only its text, not the path. The path is looked up
                             // again from the file when the entry is clicked.
@@ -366,11 +368,11 @@ namespace Flash_Folder
                         {
                             if (!string.IsNullOrWhiteSpace(line))
                             {
-                                string[] part = line.Split('=');
-                                string name = part[0];
-                                // This takes the text after the first '=' as the path. A line with
-                                // no '=' has no part[1].
-                                string path = part[1];
+                                // Cut as LoadFavFolders cuts it. The path is the text after the
+                                // '=', or the whole line when it has none.
+                                int cut = line.StartsWith(Path.GetFileName(line) + "=", StringComparison.Ordinal) ? Path.GetFileName(line).Length : line.IndexOf('=');
+                                string name = cut < 0 ? line : line.Substring(0, cut);
+                                string path = line.Substring(cut + 1);
                                 if (name.Equals(item.Text))
                                 {
                                         try
@@ -393,6 +395,9 @@ namespace Flash_Folder
                         fileStream.Close();
                         fileStream.Dispose();
                     }
+                    // The scan above already started every line with that name, so the other
+                    // entries with the same text must not start them again.
+                    break;
                 }                
             }            
         }

@@ -94,8 +94,9 @@ namespace Flash_Folder
         }
 
         /// <summary>
-        /// This rebuilds the list from Items.txt. Each non-blank line is split at '='. The second
-        /// part is the path, so a line like "Docs=C:\Docs" shows "C:\Docs".
+        /// This rebuilds the list from Items.txt. Each non-blank line is cut at the '=' after its
+        /// name, as DragDropForm.LoadFavFolders cuts it. The rest is the path, so a line like
+        /// "Docs=C:\Docs" shows "C:\Docs", and a line with no '=' shows whole.
         /// </summary>
         private void GetFolders()
         {
@@ -115,8 +116,8 @@ namespace Flash_Folder
                     {
                         if (!String.IsNullOrWhiteSpace(line))
                         {
-                            string[] crackLine = line.Split('=');
-                            string item = crackLine[1];
+                            int cut = line.StartsWith(System.IO.Path.GetFileName(line) + "=", StringComparison.Ordinal) ? System.IO.Path.GetFileName(line).Length : line.IndexOf('=');
+                            string item = line.Substring(cut + 1);
 
                             listFolders.Items.Add(item);
                         }

@@ -149,8 +149,9 @@ namespace Flash_Folder
             // The main form is retranslated right away. The ManageFolders form is not, as the
             // DropDownClosed handler explains.
             dragForm.TranslateApp();
-            // Records the locale now in effect. comboLocale_DropDownClosed compares against it.
-            language = (string)Properties.Settings.Default["Locale"];
+            // Records the locale the dialog opened with, which GetSettings selects first.
+            // comboLocale_DropDownClosed compares each later choice against it.
+            language = language ?? (string)Properties.Settings.Default["Locale"];
         }
 
         /// <summary>
