@@ -266,11 +266,9 @@ namespace Flash_Folder
                     {
                         if (!string.IsNullOrWhiteSpace(line))
                         {
-                            // The name is the path's last segment, which may hold '=' itself, so
-                            // the line is cut at the '=' that follows it; a line in another form
-                            // is cut at its first '='. Folder_Click matches clicked items against
-                            // this same text.
-                            int cut = line.StartsWith(Path.GetFileName(line) + "=", StringComparison.Ordinal) ? Path.GetFileName(line).Length : line.IndexOf('=');
+                            // The name is the text before NameEnd's '=', or the whole line.
+                            // Folder_Click matches clicked items against this same text.
+                            int cut = NameEnd(line);
                             string name = cut < 0 ? line : line.Substring(0, cut);
 
                             // The entry stores only its text, not the path. The path is looked up
@@ -282,6 +280,17 @@ namespace Flash_Folder
                 }
             }
             catch { }
+        }
+
+        /// <summary>
+        /// Where the name of a saved "name=path" line ends. The name is the path's last segment,
+        /// which may hold '=' itself, so this is the '=' that follows it; a line in another form
+        /// ends its name at its first '='. -1 when the line has no '='.
+        /// </summary>
+        public static int NameEnd(string line)
+        {
+            string name = Path.GetFileName(line);
+            return line.StartsWith(name + "=", StringComparison.Ordinal) ? name.Length : line.IndexOf('=');
         }
 
         /// <summary>
@@ -370,7 +379,7 @@ namespace Flash_Folder
                             {
                                 // Cut as LoadFavFolders cuts it. The path is the text after the
                                 // '=', or the whole line when it has none.
-                                int cut = line.StartsWith(Path.GetFileName(line) + "=", StringComparison.Ordinal) ? Path.GetFileName(line).Length : line.IndexOf('=');
+                                int cut = NameEnd(line);
                                 string name = cut < 0 ? line : line.Substring(0, cut);
                                 string path = line.Substring(cut + 1);
                                 if (name.Equals(item.Text))

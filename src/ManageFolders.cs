@@ -95,7 +95,7 @@ namespace Flash_Folder
 
         /// <summary>
         /// This rebuilds the list from Items.txt. Each non-blank line is cut at the '=' after its
-        /// name, as DragDropForm.LoadFavFolders cuts it. The rest is the path, so a line like
+        /// name, as DragDropForm.NameEnd finds it. The rest is the path, so a line like
         /// "Docs=C:\Docs" shows "C:\Docs", and a line with no '=' shows whole.
         /// </summary>
         private void GetFolders()
@@ -116,8 +116,7 @@ namespace Flash_Folder
                     {
                         if (!String.IsNullOrWhiteSpace(line))
                         {
-                            int cut = line.StartsWith(System.IO.Path.GetFileName(line) + "=", StringComparison.Ordinal) ? System.IO.Path.GetFileName(line).Length : line.IndexOf('=');
-                            string item = line.Substring(cut + 1);
+                            string item = line.Substring(DragDropForm.NameEnd(line) + 1);
 
                             listFolders.Items.Add(item);
                         }
