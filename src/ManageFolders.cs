@@ -142,8 +142,7 @@ namespace Flash_Folder
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            Point ptLowerLeft = Cursor.Position;
-            AddMenu.Show(ptLowerLeft);
+            AddMenu.Show(Cursor.Position);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -302,14 +301,14 @@ namespace Flash_Folder
 
         private void folderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog fdb = new FolderBrowserDialog();
-            fdb.ShowNewFolderButton = true;
+            FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+            folderDialog.ShowNewFolderButton = true;
             // Any result other than Cancel adds the selected path.
-            if (fdb.ShowDialog() == DialogResult.Cancel)
+            if (folderDialog.ShowDialog() == DialogResult.Cancel)
                 return;
 
-            listFolders.Items.Add(fdb.SelectedPath);
-            File.AppendAllText(dragForm.appDataDir + @"Items.txt", "\n" + System.IO.Path.GetFileName(fdb.SelectedPath) + "=" + fdb.SelectedPath);
+            listFolders.Items.Add(folderDialog.SelectedPath);
+            File.AppendAllText(dragForm.appDataDir + @"Items.txt", "\n" + System.IO.Path.GetFileName(folderDialog.SelectedPath) + "=" + folderDialog.SelectedPath);
             dragForm.LoadFavFolders();
             UpdateListCount();
             btnRemoveAll.Enabled = true;
@@ -317,16 +316,16 @@ namespace Flash_Folder
 
         private void fileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenFileDialog fdb = new OpenFileDialog();
+            OpenFileDialog fileDialog = new OpenFileDialog();
             // With Multiselect on, each chosen file is appended. The caller's list is reloaded
             // once after the loop, not once per file.
-            fdb.Multiselect = true;
-            fdb.Filter = (string)Properties.Settings.Default["Locale"] == "EN" ? (string)Translation.Default["OpenFileFilterEnglish"] : (string)Translation.Default["OpenFileFilterSpanish"];
-            fdb.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            if (fdb.ShowDialog() == DialogResult.Cancel)
+            fileDialog.Multiselect = true;
+            fileDialog.Filter = (string)Properties.Settings.Default["Locale"] == "EN" ? (string)Translation.Default["OpenFileFilterEnglish"] : (string)Translation.Default["OpenFileFilterSpanish"];
+            fileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            if (fileDialog.ShowDialog() == DialogResult.Cancel)
                 return;
 
-            foreach (var path in fdb.FileNames)
+            foreach (var path in fileDialog.FileNames)
             {
                 listFolders.Items.Add(path);
                 File.AppendAllText(dragForm.appDataDir + @"Items.txt", "\n" + System.IO.Path.GetFileName(path) + "=" + path);
