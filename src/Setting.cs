@@ -111,29 +111,29 @@ namespace Flash_Folder
             {
                 if (state) 
                 { 
-                    RegistryKey key1 = Registry.CurrentUser.OpenSubKey(@"Software\Classes\", true);
-                        key1 = key1.CreateSubKey("*");
-                        key1 = key1.CreateSubKey("shell");
+                    RegistryKey shellKey = Registry.CurrentUser.OpenSubKey(@"Software\Classes\", true);
+                        shellKey = shellKey.CreateSubKey("*");
+                        shellKey = shellKey.CreateSubKey("shell");
 
                         // CreateSubKey opens an existing key or creates a missing one, so running
                         // this again rewrites the same values instead of failing.
-                        key1.CreateSubKey("QuickGo").SetValue("icon",path);
+                        shellKey.CreateSubKey("QuickGo").SetValue("icon",path);
                         // The empty SubCommands value and the nested shell key make this a
                         // submenu. Its item is defined under shell\cmd.
-                        key1.CreateSubKey("QuickGo").SetValue("SubCommands","");
-                        key1.CreateSubKey(@"QuickGo\shell");
-                        key1.CreateSubKey(@"QuickGo\shell\cmd\").SetValue("MUIVerb",(string)Properties.Settings.Default["Locale"]=="EN" ? (string)Translation.Default["WinContextMenuEnglish"] : (string)Translation.Default["WinContextMenuSpanish"]);
+                        shellKey.CreateSubKey("QuickGo").SetValue("SubCommands","");
+                        shellKey.CreateSubKey(@"QuickGo\shell");
+                        shellKey.CreateSubKey(@"QuickGo\shell\cmd\").SetValue("MUIVerb",(string)Properties.Settings.Default["Locale"]=="EN" ? (string)Translation.Default["WinContextMenuEnglish"] : (string)Translation.Default["WinContextMenuSpanish"]);
                         // An empty value name sets the key's default value. Explorer replaces %1
                         // with the clicked file's path, and the program receives it along with
                         // "/add".
-                        key1.CreateSubKey(@"QuickGo\shell\cmd\command").SetValue(string.Empty, "\"" + path + "\" \"%1\" /add");
+                        shellKey.CreateSubKey(@"QuickGo\shell\cmd\command").SetValue(string.Empty, "\"" + path + "\" \"%1\" /add");
                 } else
                 {
-                    RegistryKey key1 = Registry.CurrentUser.OpenSubKey(@"Software\Classes\*\shell\", true);
+                    RegistryKey shellKey = Registry.CurrentUser.OpenSubKey(@"Software\Classes\*\shell\", true);
                     // The tree is deleted only if it exists, because DeleteSubKeyTree throws when
                     // the key is absent.
-                    RegistryKey key2 = Registry.CurrentUser.OpenSubKey(@"Software\Classes\*\shell\QuickGo", true);
-                    if (key2 != null) { key1.DeleteSubKeyTree("QuickGo"); }
+                    RegistryKey quickGoKey = Registry.CurrentUser.OpenSubKey(@"Software\Classes\*\shell\QuickGo", true);
+                    if (quickGoKey != null) { shellKey.DeleteSubKeyTree("QuickGo"); }
                 }
             }
             catch { }
@@ -165,11 +165,10 @@ namespace Flash_Folder
 
         private void chkRunAtStartup_CheckedChanged(object sender, EventArgs e)
         {
-            Boolean state = chkRunAtStartup.Checked;
             Properties.Settings.Default["AutoStartup"] = chkRunAtStartup.Checked;
             Properties.Settings.Default.Save();
 
-            switch (state)
+            switch (chkRunAtStartup.Checked)
             {
                 case (false):
                     using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true))
@@ -200,9 +199,8 @@ namespace Flash_Folder
 
             if (dlgFont.ShowDialog() == DialogResult.OK)
             {
-                Color color = dlgFont.Color;
                 dragForm.FoldersMenu.Font = dlgFont.Font; 
-                dragForm.FoldersMenu.ForeColor = color;
+                dragForm.FoldersMenu.ForeColor = dlgFont.Color;
                 Properties.Settings.Default["Font"] = dlgFont.Font;
                 Properties.Settings.Default["Color"] = dlgFont.Color;
                 Properties.Settings.Default.Save();
