@@ -480,8 +480,8 @@ namespace Flash_Folder
         {
             // The count includes this process, so a value greater than 1 means another copy with
             // the same executable name is already running.
-            int current = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location)).ToArray<Process>().Length;
-            switch (current > 1)
+            int instances = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location)).Length;
+            switch (instances > 1)
             {
                 case true:
                     MessageBox.Show((string)Flash_Folder.Properties.Settings.Default["Locale"] == "EN" ? (string)Flash_Folder.Translation.Default["AppRunningEnglish"] : (string)Translation.Default["AppRunningSpanish"], "QuickGo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
