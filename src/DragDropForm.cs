@@ -5,7 +5,6 @@ namespace Flash_Folder
    using System.ComponentModel;
    using System.Diagnostics;
    using System.IO;
-   using System.Linq;
    using System.Reflection;
    using System.Windows.Forms;
    using System.Drawing;
